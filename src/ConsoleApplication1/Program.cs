@@ -1,0 +1,12 @@
+using DynamicRouter;
+
+namespace ConsoleApplication1
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            PeerHost.Start();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+namespace DynamicRouter
+{
+    [ServiceContract]
+    public interface ISay
+    {
+        [OperationContract(IsOneWay = true)]
+        void Notify(string message);
+    }
+}
