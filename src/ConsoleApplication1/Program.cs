@@ -1,3 +1,4 @@
+using System;
 using DynamicRouter;
 
 namespace ConsoleApplication1
@@ -7,6 +8,7 @@ namespace ConsoleApplication1
         static void Main(string[] args)
         {
             PeerHost.Start();
+            Console.ReadLine();
         }
     }
 }
