@@ -1,3 +1,4 @@
+using System;
 using System.ServiceModel;
 
 namespace DynamicRouter
@@ -7,6 +8,7 @@ namespace DynamicRouter
     {
         public void Notify(string message)
         {
+            Console.WriteLine(message);
         }
     }
 }
