@@ -7,8 +7,7 @@ namespace DynamicRouter
     {
         public static void Start()
         {
-            PeerService2 service2 = new PeerService2();
-            ServiceHost host = new ServiceHost(service2);
+            ServiceHost host = new ServiceHost(new PeerService2());
             ServiceMetadataBehavior metadataBehavior = host.Description.Behaviors.Find<ServiceMetadataBehavior>();
             if (metadataBehavior != null)
             {
